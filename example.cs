@@ -6,8 +6,9 @@ var block = new SF_oS_PROFILE_IN_2Byte();
 block.__coldstart();
 foreach (var arg in args)
 {
-	var field = typeof(SF_oS_PROFILE_IN_2Byte).GetField(arg.Split('=')[0])!;
-	field.SetValue(block, System.Convert.ChangeType(arg.Split('=')[1], field.FieldType));
+	var pair = arg.Split('=');
+	var field = typeof(SF_oS_PROFILE_IN_2Byte).GetField(pair[0])!;
+	field.SetValue(block, System.Convert.ChangeType(pair[1], field.FieldType));
 }
 block.__SF_oS_PROFILE_IN_2Byte();
 foreach (var field in typeof(SF_oS_PROFILE_IN_2Byte).GetFields())
